@@ -49,7 +49,7 @@ public class Level_fail_complete : MonoBehaviour
             admob.Admob.Instance().showBannerRelative(admob.AdSize.SmartBanner, admob.AdPosition.TOP_CENTER, 0, "defaultBanner");
             if (Heyzap.HZInterstitialAd.isAvailable())
             {
-                Heyzap.HZInterstitialAd.Show();
+                Heyzap.HZInterstitialAd.show();
             }
             else if (Advertisement.IsReady())
             {
