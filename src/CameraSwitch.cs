@@ -351,13 +351,12 @@ public class CameraSwitch : MonoBehaviour
             }
             MainCam.playerCar = Car3.transform;
         }
-        // In this branch Car4 is moved and followed, while the three lines below set the enabled
-        // state of Car1 to Car3 only.
+        // In this branch Car4 is moved, followed and driven.
         if (ChangeCarColor.CheckColorSelection == 4)
         {
             Car1.GetComponent<RCC_CarControllerV3>().enabled = false;
             Car2.GetComponent<RCC_CarControllerV3>().enabled = false;
-            Car3.GetComponent<RCC_CarControllerV3>().enabled = true;
+            Car4.GetComponent<RCC_CarControllerV3>().enabled = true;
             if (Level_selection.levelselected == 2)
             {
                 // The poses match the Car1 to Car3 branches level for level.
@@ -457,13 +456,12 @@ public class CameraSwitch : MonoBehaviour
             // The camera follows Car4 in this branch.
             MainCam.playerCar = Car4.transform;
         }
-        // In this branch Car5 is moved and followed, while the lines below set the enabled state
-        // of Car1 to Car3 only.
+        // In this branch Car5 is moved, followed and driven.
         if (ChangeCarColor.CheckColorSelection == 5)
         {
             Car1.GetComponent<RCC_CarControllerV3>().enabled = false;
             Car2.GetComponent<RCC_CarControllerV3>().enabled = false;
-            Car3.GetComponent<RCC_CarControllerV3>().enabled = true;
+            Car5.GetComponent<RCC_CarControllerV3>().enabled = true;
             if (Level_selection.levelselected == 2)
             {
                 Car5.transform.position = new Vector3(461.0f, 36.2f, 571.0f);

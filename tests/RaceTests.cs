@@ -10,6 +10,13 @@ public class RaceTests
     }
 
     [Fact]
+    public void LastCarsAreDrivenAloneAndKeepTheSceneBody()
+    {
+        Assert.Contains("car: Car4 at (438.5, 36, 465) heading 225.5 | driving: Car4 | body: Default |", Last(ToRace("BrazilF", "ChinaF", "Car4F", "level16")));
+        Assert.Contains("car: Car5 at (761, 37, 425) heading 185.5 | driving: Car5 | body: Default |", Last(ToRace("BrazilF", "ChinaF", "Car4F", "Car5F", "level16")));
+    }
+
+    [Fact]
     public void TurnsPastZeroWrapAndLevelOneKeepsTheScenePose()
     {
         Assert.Contains("car: Car1 at (461, 36.2, 571) heading 124.5 | driving: Car1 | body: America |", Last(ToRace("level2")));

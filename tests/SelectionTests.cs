@@ -53,6 +53,15 @@ public class SelectionTests
     }
 
     [Fact]
+    public void EveryOverlayIsHiddenOnceTheLastLevelIsFinished()
+    {
+        string printed = Last([.. ToRace("level20"), "touch Complete", "next"]);
+        Assert.Contains("| levels 21 |", printed);
+        Assert.DoesNotContain("Exception", printed);
+        Assert.DoesNotContain(Active(printed), name => name.StartsWith("lockimages"));
+    }
+
+    [Fact]
     public void LoadingOpensTheRaceAfterFiveSeconds()
     {
         string[] printed = Play([.. ToSelection, "level1", "wait 4.9", "wait 0.1"]);
