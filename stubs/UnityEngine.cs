@@ -166,7 +166,7 @@ namespace UnityEngine
     /// <summary>
     /// A routine that waits for game time to pass before it resumes.
     /// </summary>
-    public class Coroutine
+    class Coroutine
     {
         internal static List<Coroutine> waiting = new List<Coroutine>();
         internal MonoBehaviour owner;

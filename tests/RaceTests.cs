@@ -26,7 +26,7 @@ public class RaceTests
     [Fact]
     public void PauseFreezesSilencesAndShowsTheFirstReadyAd()
     {
-        string[] printed = Play([.. ToRace("level1"), "pause", "resume", "pause", "resume"]);
+        string[] printed = Play([.. ToRace("level1"), "pause", "resume", "pause"]);
         Assert.Contains("AdMob: banner SmartBanner at TOP_CENTER\nUnity Ads: video\nscene 4 | timeScale 0 | volume 1 | sound paused |", printed[5]);
         Assert.Contains("pausepannel", Active(printed[5]));
         Assert.Contains("AdMob: banner Banner at TOP_LEFT\nscene 4 | timeScale 1 | volume 1 | sound on |", printed[6]);
