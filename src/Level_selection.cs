@@ -13,6 +13,8 @@ public class Level_selection : MonoBehaviour {
 
 
 	void Start () {
+        // Resets time scale so back's waits are not stretched by a slowed previous scene.
+        Time.timeScale = 1;
         LoadingPanel.SetActive(false);
         // //for banner
         admob.Admob.Instance().removeBanner("defaultBanner");

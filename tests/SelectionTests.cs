@@ -39,6 +39,7 @@ public class SelectionTests
         Assert.Contains("AdMob: interstitial", printed[5]);
         Assert.Contains("scene 2 |", printed[6]);
         Assert.Contains("scene 1 |", printed[7]);
+        Assert.Contains("scene 1 | timeScale 1 |", Last([.. ToRace("level1"), "touch Complete", "next", "back", "wait 3.9"]));
     }
 
     [Fact]
