@@ -5,12 +5,12 @@ using UnityEngine;
 /// </summary>
 public class LevelUnoclImages : MonoBehaviour {
 
-	private int a;
+	private int levels;
 	public GameObject[]lockimages;
 
 	void Start () 
 	{
-        a = PlayerPrefs.GetInt("levels");
+        levels = PlayerPrefs.GetInt("levels");
 
         levelUnlock();
 	}
@@ -25,7 +25,7 @@ public class LevelUnoclImages : MonoBehaviour {
     {
         // Level 1 has no overlay, so overlay i-2 belongs to level i; for example "levels" = 4
         // hides overlays 0, 1 and 2.
-        for (int i = 2; i <= a && i - 2 < lockimages.Length; i++)
+        for (int i = 2; i <= levels && i - 2 < lockimages.Length; i++)
         {
             lockimages[i-2].SetActive(false);
         }
