@@ -62,7 +62,7 @@ public class Level_fail_complete : MonoBehaviour
 
             
 
-            StartCoroutine(xyz());
+            StartCoroutine(ShowFail());
 
         }
         else if (collision.gameObject.tag == "Complete")
@@ -105,7 +105,7 @@ public class Level_fail_complete : MonoBehaviour
     /// <summary>
     /// A zero wait pushes the fail panel to a later frame, after the ad call has returned.
     /// </summary>
-    IEnumerator xyz()
+    IEnumerator ShowFail()
     {
         yield return new WaitForSeconds(0f);
         level_fail.SetActive(true);
