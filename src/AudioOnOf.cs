@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class AudioOnOf : MonoBehaviour
 {
-    private bool isSound;
+    private bool isPaused;
     /// <summary>
     /// Pausing the AudioListener silences every AudioSource that is not set to ignore listener
     /// pause, for as long as this object stays active.
@@ -10,7 +10,7 @@ public class AudioOnOf : MonoBehaviour
     private void OnEnable()
     {
         AudioListener.pause = true;
-        isSound = true;
+        isPaused = true;
     }
 
     /// <summary>
@@ -20,6 +20,6 @@ public class AudioOnOf : MonoBehaviour
     private void OnDisable()
     {
         AudioListener.pause = false;
-        isSound = false;
+        isPaused = false;
     }
 }
